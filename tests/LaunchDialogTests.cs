@@ -14,12 +14,13 @@ namespace ReverseApp.Tests
 	public class LaunchDialogTests
 	{
 		/// <summary>
-		/// Builds and shows a dialog preset with the given values.
+		/// Builds and shows a dialog preset with the given values, on the named tab.
 		/// </summary>
-		internal static LaunchDialog Show(string aLang, string[] arrFiles, string[] arrLibs, bool bAllTypes, Recursion recur)
+		internal static LaunchDialog Show(string tabName, string aLang, string[] arrFiles, string[] arrLibs, bool bAllTypes, Recursion recur)
 		{
 			LaunchDialog dlg = new LaunchDialog(aLang, arrFiles.GetEnumerator(), arrLibs.GetEnumerator(), bAllTypes, recur);
 			dlg.Show();
+			((TabControl)Find(dlg, "tabLaunch")).SelectedTab = (TabPage)Find(dlg, tabName);
 			return dlg;
 		}
 
@@ -68,7 +69,7 @@ namespace ReverseApp.Tests
 		[Fact]
 		public void PresetValuesComeBackThroughGetInformation()
 		{
-			LaunchDialog dlg = Show("Visual Basic .NET", new string[] { "a.exe", "b.dll" }, new string[] { "x.oom", "y.oom" }, true, Recursion.LIMITED);
+			LaunchDialog dlg = Show("tabFiles", "Visual Basic .NET", new string[] { "a.exe", "b.dll" }, new string[] { "x.oom", "y.oom" }, true, Recursion.LIMITED);
 			Assert.Equal(new object[] { "Visual Basic .NET", new string[] { "a.exe", "b.dll" }, new string[] { "x.oom", "y.oom" }, true, Recursion.LIMITED }, Info(dlg));
 			dlg.Close();
 		}
@@ -76,7 +77,7 @@ namespace ReverseApp.Tests
 		[Fact]
 		public void UnknownLanguageSelectsNothing()
 		{
-			LaunchDialog dlg = Show("Pascal", new string[0], new string[0], false, Recursion.NONE);
+			LaunchDialog dlg = Show("tabFiles", "Pascal", new string[0], new string[0], false, Recursion.NONE);
 			Assert.Equal(new object[] { "C#", "Visual Basic .NET" }, new ArrayList(((ComboBox)Find(dlg, "cbLanguage")).Items).ToArray());
 			Assert.Null(Info(dlg)[0]);
 			dlg.Close();
@@ -93,8 +94,7 @@ namespace ReverseApp.Tests
 			string newPath = Path.Combine(dir, newName);
 			File.WriteAllText(oldPath, "");
 			File.WriteAllText(newPath, "");
-			LaunchDialog dlg = Show("C#", new string[] { oldPath }, new string[] { oldPath }, false, Recursion.NONE);
-			((TabControl)Find(dlg, "tabLaunch")).SelectedTab = (TabPage)Find(dlg, tabName);
+			LaunchDialog dlg = Show(tabName, "C#", new string[] { oldPath }, new string[] { oldPath }, false, Recursion.NONE);
 
 			string fileTypes = null;
 			WhenFormOpens(false, delegate(Form chooser)
@@ -126,8 +126,7 @@ namespace ReverseApp.Tests
 		public void RemoveTakesEverySelectedItem(string tabName, string buttonName, string listName)
 		{
 			string[] arrItems = new string[] { "A", "B", "C" };
-			LaunchDialog dlg = Show("C#", arrItems, arrItems, false, Recursion.NONE);
-			((TabControl)Find(dlg, "tabLaunch")).SelectedTab = (TabPage)Find(dlg, tabName);
+			LaunchDialog dlg = Show(tabName, "C#", arrItems, arrItems, false, Recursion.NONE);
 			ListBox list = (ListBox)Find(dlg, listName);
 			Button pbRemove = (Button)Find(dlg, buttonName);
 			Assert.False(pbRemove.Enabled);
@@ -151,8 +150,7 @@ namespace ReverseApp.Tests
 		[InlineData("pbDown", new int[] { 0, 2 }, "BAC")]
 		public void UpAndDownMoveSelectedLibrariesAndKeepThemSelected(string buttonName, int[] arrSelected, string order)
 		{
-			LaunchDialog dlg = Show("C#", new string[0], new string[] { "A", "B", "C" }, false, Recursion.NONE);
-			((TabControl)Find(dlg, "tabLaunch")).SelectedTab = (TabPage)Find(dlg, "tabLibraries");
+			LaunchDialog dlg = Show("tabLibraries", "C#", new string[0], new string[] { "A", "B", "C" }, false, Recursion.NONE);
 			ListBox list = (ListBox)Find(dlg, "listLibraries");
 			Button pbMove = (Button)Find(dlg, buttonName);
 			Assert.False(pbMove.Enabled);
@@ -174,8 +172,7 @@ namespace ReverseApp.Tests
 		[Fact]
 		public void VisibilityAndRecursionFollowTheOptions()
 		{
-			LaunchDialog dlg = Show("C#", new string[0], new string[0], false, Recursion.NONE);
-			((TabControl)Find(dlg, "tabLaunch")).SelectedTab = (TabPage)Find(dlg, "tabOptions");
+			LaunchDialog dlg = Show("tabOptions", "C#", new string[0], new string[0], false, Recursion.NONE);
 			CheckBox ckLimit = (CheckBox)Find(dlg, "ckLimit");
 			Assert.False(ckLimit.Enabled);
 			Assert.Equal(false, Info(dlg)[3]);
