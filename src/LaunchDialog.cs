@@ -51,10 +51,10 @@ namespace ReverseApp
 		public LaunchDialog(string aLang, IEnumerator filEnum, IEnumerator libEnum, bool bAllTypes, Recursion recur)
 		{
 			InitializeComponent();
-			ComboBox.ObjectCollection combos = this.cbLanguage.Items;
-			combos.Clear();
-			combos.Add("C#");
-			combos.Add("Visual Basic .NET");
+			ComboBox.ObjectCollection lstLangs = this.cbLanguage.Items;
+			lstLangs.Clear();
+			lstLangs.Add("C#");
+			lstLangs.Add("Visual Basic .NET");
 			// If aLang matches neither entry, no item is selected and GetInformation returns null
 			// for the language.
 			cbLanguage.SelectedItem = aLang;
