@@ -923,10 +923,7 @@ namespace ReverseApp
 			// RemoveAt and Insert drop the selection of moved items, so each one is found again by
 			// value. This relies on entries being unique, which the add handlers keep.
 			foreach(string item in arrList)
-			{
-				int i = lst.IndexOf(item);
-				listLibraries.SetSelected(i, true);
-			}
+				listLibraries.SetSelected(lst.IndexOf(item), true);
 		}
 
 		private void pbDown_Click(object sender, System.EventArgs e)
@@ -955,10 +952,7 @@ namespace ReverseApp
 			}
 
 			foreach(string item in arrList)
-			{
-				int i = lst.IndexOf(item);
-				listLibraries.SetSelected(i, true);
-			}
+				listLibraries.SetSelected(lst.IndexOf(item), true);
 		}
 
 		private void radioDirect_CheckedChanged(object sender, System.EventArgs e)
